@@ -1,0 +1,7 @@
+using System.Activities;
+
+namespace UI_path;
+
+public class Iteration_through_devices_sheet : Activity
+{
+}

@@ -1,0 +1,7 @@
+using System.Activities;
+
+namespace UI_path;
+
+public class Main_Autosaved_ : Activity
+{
+}

@@ -1,0 +1,7 @@
+using System.Activities;
+
+namespace UI_path;
+
+public class sheet_dts : Activity
+{
+}
