@@ -1,4 +1,4 @@
-#:project ../src/Service2/UI-path/UI-path.csproj
+#:project ../src/UI-path/UI-path.csproj
 // Plays the robot's part: maps each path argument to its workflow's Activity.
 using UiPath;
 
